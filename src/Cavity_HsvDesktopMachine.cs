@@ -20,6 +20,14 @@ namespace EVDANO
         public CamItem() { }
     }
 
+    public class SlotBoard
+    {
+    }
+
+    public class MAlgo2
+    {
+    }
+
     /// <summary>
     /// Machine-wide hardware configuration held in static fields, so every table and element in the
     /// process reads the same values. The arrays are null until they are assigned.

@@ -648,6 +648,17 @@ namespace EVDANO
 namespace EVDANO
 {
     #region 坐标.
+    [Serializable]
+    public class Coordinate
+    {
+        public long x;
+        public long y;
+        public Coordinate(long x, long y)
+        {
+            this.x = x;
+            this.y = y;
+        }
+    };
     public struct CoordinateDouble
     {
        public double x;

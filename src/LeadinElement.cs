@@ -4,6 +4,52 @@ using System;
 namespace EVDANO
 {
     /// <summary>
+    /// Slot of leadinelement.sn for each imported column, 0 to 39.
+    /// </summary>
+    public enum LeadinElement
+    {
+        PosNo = 0,
+        Tapekind,
+        Mvalue,
+        Packagetype,
+        Points,
+        Partname,
+        Refe,
+        Nozzletype,
+        Supplyangle,
+        Gaugeheight,
+        placepressure,
+        Partangle,
+        Abraside,
+        Distinguishidentify,
+        States,
+        Prohibitvacuum,
+        Manualmatch,
+        Addprevent,
+        Substituteused,
+        Checkorinot,
+        Checkhead,
+        PosNo0,
+        Size,
+        Mainfundum,
+        Abraunit,
+        Unused,
+        SN,
+        Mechanicalparts,
+        Stagelevel,
+        UniteMachineSetup,
+        Characteristics,
+        Particlesindicate,
+        Conveyorsupplyenables,
+        uph,
+        S34,
+        S35,
+        RefCheck,
+        CheckIG,
+        GroupError,
+        BoardFlipped,
+    }
+    /// <summary>
     /// One imported placement row. Every S property reads or writes one slot of sn, using the
     /// LeadinElement enum as the index.
     /// </summary>

@@ -4,6 +4,12 @@ using System.ComponentModel;
 
 namespace EVDANO
 {
+    [Serializable]
+    public class SmtInfo
+    {
+        public SmtInfo() { }
+    }
+
     /// <summary>
     /// Serializable per-project settings; every element type held in the lists must be serializable
     /// too.

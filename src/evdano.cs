@@ -16,6 +16,20 @@ using System.Xml.Serialization;
 
 namespace EVDANO
 {
+    // 料塔元素
+    [Serializable()]
+    public class StackElement
+    {
+        public StackElement() { }
+    }
+
+    // 料塔庫
+    [Serializable()]
+    public class USR_STACKLIB
+    {
+        public USR_STACKLIB() { }
+    }
+
     // 儲存二次開發使用者特定參數設定值
     [Serializable()]
     public class USR2_DATA
