@@ -501,8 +501,7 @@ namespace EVDANO
         public float chip_hmm;
         public float haiba0_hmm;
         /// <summary>
-        /// mnt_x_m and mnt_y_m are shown through MntX_C and MntY_C. The copy constructor does not
-        /// include them, so they are 0 in a copy.
+        /// mnt_x_m and mnt_y_m are shown through MntX_C and MntY_C.
         /// </summary>
         public int mnt_x_m;
         public int mnt_y_m;
@@ -560,6 +559,7 @@ namespace EVDANO
             zn = item.zn;
             pik_speed_z_up = item.pik_speed_z_up;
             pik_speed_z_down = item.pik_speed_z_down;
+            is_first_ingroup = item.is_first_ingroup;
 
             visualtype = item.visualtype;
             looptype = item.looptype;
@@ -574,6 +574,8 @@ namespace EVDANO
             w_ref_pix = item.w_ref_pix;
             chip_hmm = item.chip_hmm;
             haiba0_hmm = item.haiba0_hmm;
+            mnt_x_m = item.mnt_x_m;
+            mnt_y_m = item.mnt_y_m;
             mnt_x = item.mnt_x;
             mnt_y = item.mnt_y;
             mnt_a = item.mnt_a;

@@ -125,9 +125,12 @@ namespace EVDANO
             Nozzletype1 = elm.Nozzletype1;
             delta = elm.delta;
             Cameratype = elm.Cameratype;
+            cameratype_S = elm.cameratype_S;
             Visualtype = elm.Visualtype;
+            visualtype_S = elm.visualtype_S;
             Looptype = elm.Looptype;
             Is_VisualPricise = elm.Is_VisualPricise;
+            IsPricise = elm.IsPricise;
             isLowSpeed = elm.isLowSpeed;
             height = elm.height;
             lenght = elm.lenght;
@@ -144,15 +147,17 @@ namespace EVDANO
                 feeder_no[i] = elm.feeder_no[i];
             }
 
-            // The copy does not include pik_h_offset, mnt_h_offset, threshold, is_collect,
-            // collectdelta, IsPricise or the stored camera and visual description strings, so
-            // those fields are zero or null in the copy.
             tag = elm.tag;
             mOptimizeResult = elm.mOptimizeResult;
             scan_r = elm.scan_r;
+            threshold = elm.threshold;
+            is_collect = elm.is_collect;
+            collectdelta = elm.collectdelta;
+            pik_h_offset = elm.pik_h_offset;
             zup_speed = elm.zup_speed;
             zdown_speed = elm.zdown_speed;
             zpik_delay = elm.zpik_delay;
+            mnt_h_offset = elm.mnt_h_offset;
             zmnt_up_speed = elm.zmnt_up_speed;
             zmnt_down_speed = elm.zmnt_down_speed;
             zmnt_delay = elm.zmnt_delay;

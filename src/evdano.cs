@@ -899,6 +899,7 @@ namespace EVDANO
             chipbox_width = fpt.chipbox_width;
             delta = fpt.delta;
             threshold = fpt.threshold;
+            belt_color = fpt.belt_color;
 
             camera = fpt.camera;
             visual = fpt.visual;
@@ -943,6 +944,7 @@ namespace EVDANO
             // pin_mode, side_dis, pin_length and pin_width are assigned again here with the same
             // source values, so the result is the same as assigning them once.
             pin_mode = fpt.pin_mode;
+            is_defects_detection = fpt.is_defects_detection;
             is_pin_diff = fpt.is_pin_diff;
             side_dis = fpt.side_dis;
             side_dis2 = fpt.side_dis2;
