@@ -5,6 +5,10 @@ using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
 using Xunit;
 
+// Mono 6.8 now and then fails the first concurrent calls into xunit.assert with
+// "BadImageFormatException: Method has zero rva"; the tests run one class at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace EVDANO.Tests
 {
     /// <summary>
