@@ -83,6 +83,11 @@ namespace EVDANO
         // 是否启动料站优化
         public OptimizeResult mOptimizeResult;
 
+        //XmlSerializer 需要公共无参构造函数, 语言取 0, 读入时由 mLanguage 覆盖
+        public ChipCategoryElement() : this(0)
+        {
+        }
+
         //从构造函数初始化
         public ChipCategoryElement(int language)
         {

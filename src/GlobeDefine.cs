@@ -1295,10 +1295,12 @@ namespace EVDANO
             set { this.isInserted = value; }
         }
         /// <summary>
-        /// XmlSerializer needs a public parameterless constructor, and this class has only this one
-        /// taking a language. Objects with this type therefore have to be created here, with
-        /// mLanguage picking the column used by the string getters.
+        /// XmlSerializer needs a public parameterless constructor; it takes language 0, and a loaded
+        /// mLanguage then picks the column used by the string getters.
         /// </summary>
+        public SmtFeederInstallElement() : this(0)
+        {
+        }
         public SmtFeederInstallElement(int language)
         {
             mLanguage = language;

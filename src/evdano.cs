@@ -83,9 +83,13 @@ namespace EVDANO
                 mFastCamLightLevel[v] = new int[11] { 100, 100, 100, 100, 100, 100, 100, 100, 100, 100, 100 };
             }
             mFastCamStillDelay = new int[2] { 100, 100 };
+            mFastCamScanRange = new int[2][];
+            mFastCamThreshold = new int[2][];
             mFastCamMinValidPixel = new int[2][];
             for (int v = 0; v < 2; v++)
             {
+                mFastCamScanRange[v] = new int[8] { 160, 160, 160, 160, 160, 160, 160, 160 };
+                mFastCamThreshold[v] = new int[8] { 127, 127, 127, 127, 127, 127, 127, 127 };
                 mFastCamMinValidPixel[v] = new int[8] { 100, 100, 100, 100, 100, 100, 100, 100 };
             }
             //---------------High Cam--------
@@ -157,9 +161,13 @@ namespace EVDANO
                 mFastCamLightLevel[v] = new int[11] { 100, 100, 100, 100, 100, 100, 100, 100, 100, 100, 100 };
             }
             mFastCamStillDelay = new int[2] { 100, 100 };
+            mFastCamScanRange = new int[2][];
+            mFastCamThreshold = new int[2][];
             mFastCamMinValidPixel = new int[2][];
             for (int v = 0; v < 2; v++)
             {
+                mFastCamScanRange[v] = new int[8] { 160, 160, 160, 160, 160, 160, 160, 160 };
+                mFastCamThreshold[v] = new int[8] { 127, 127, 127, 127, 127, 127, 127, 127 };
                 mFastCamMinValidPixel[v] = new int[8] { 100, 100, 100, 100, 100, 100, 100, 100 };
             }
             //---------------High Cam--------
@@ -600,6 +608,11 @@ namespace EVDANO
             this.is_high = emt.is_high;//新料塔 2021/7/7
         }
 
+        //XmlSerializer 需要公共無參構造函數, 語言取 0, 讀入時由 mLanguage 覆蓋
+        public ChipBoardElement() : this(0)
+        {
+        }
+
         /// <summary>
         /// samePikNo and pointIndex start at -1, so a new element is not linked to any pick or
         /// point. Feeder, nozzle type and the Z-motion fields keep the language defaults of zero,
@@ -884,12 +897,13 @@ namespace EVDANO
         }
 
         /// <summary>
-        /// The copy is named after the source with "_?" added, so "0603" becomes "0603_?". This
-        /// keeps the copy's name from matching the original's name in a list.
+        /// The copy is named after the source with "_?" added, so "0603" becomes "0603_?", and
+        /// starts with an empty nickname list. This keeps the copy from matching the original in a list.
         /// </summary>
         public FootPrint(FootPrint fpt)
         {
             name = fpt.name + "_?";
+            nick_namelist = new System.ComponentModel.BindingList<String>();
             height = fpt.height;
             length = fpt.length;
             width = fpt.width;

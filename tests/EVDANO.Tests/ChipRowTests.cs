@@ -61,6 +61,9 @@ namespace EVDANO.Tests
             Fields.Same(src, copy);
             copy.feeder_no[0] = 8;
             Assert.Equal(4, src.feeder_no[0]);
+            src.mLanguage = 1;
+            // XML stores the shown text in the history text fields
+            Fields.Same(src, Fields.XmlTrip(src), "feeder_type", "cameratype_S", "visualtype_S");
         }
 
         [Fact]
@@ -108,6 +111,9 @@ namespace EVDANO.Tests
 
             ChipBoardElement src = Fields.Fill(new ChipBoardElement(0));
             Fields.Same(src, new ChipBoardElement(src));
+            src.mLanguage = 1;
+            src.Visualtype = VisualType.Chess;
+            Fields.Same(src, Fields.XmlTrip(src), "stack_type", "cameratype_S", "visualtype_S");
         }
 
         [Fact]
@@ -147,6 +153,7 @@ namespace EVDANO.Tests
             row.HistoryReback();
             Assert.Equal(ProviderType.Plate, row.Stacktype);
             Assert.Equal(FeederType.CL24, row.Feedertype);
+            Fields.Same(row, Fields.XmlTrip(row), "stack_type", "feeder_type");
         }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections;
 using System.IO;
 using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Xml.Serialization;
 using Xunit;
 
 // Mono 6.8 now and then fails the first concurrent calls into xunit.assert with
@@ -13,7 +14,7 @@ namespace EVDANO.Tests
 {
     /// <summary>
     /// Test helpers: give every plain field of an object its own non-default value, compare two
-    /// objects field by field, and save and load an object with BinaryFormatter.
+    /// objects field by field, and save and load an object with BinaryFormatter or XmlSerializer.
     /// </summary>
     static class Fields
     {
@@ -49,6 +50,17 @@ namespace EVDANO.Tests
                     Assert.True(StructuralComparisons.StructuralEqualityComparer.Equals(x, y), f.Name);
                 else if (t.IsValueType || t == typeof(string))
                     Assert.True(Equals(x, y), f.Name + ": " + x + " != " + y);
+            }
+        }
+
+        public static T XmlTrip<T>(T o)
+        {
+            XmlSerializer xs = new XmlSerializer(typeof(T));
+            using (MemoryStream ms = new MemoryStream())
+            {
+                xs.Serialize(ms, o);
+                ms.Position = 0;
+                return (T)xs.Deserialize(ms);
             }
         }
 

@@ -15,6 +15,8 @@ namespace EVDANO.Tests
             src.pic.SetPixel(3, 2, Color.Blue);
             FootPrint copy = new FootPrint(src);
             Assert.Equal("0603_?", copy.name);
+            src.nick_namelist.Add("C0603");
+            Assert.Empty(new FootPrint(src).nick_namelist);
             Fields.Same(src, copy, "name");
             Assert.NotSame(src.pic, copy.pic);
             Assert.Equal(Color.Blue.ToArgb(), copy.pic.GetPixel(3, 2).ToArgb());

@@ -40,6 +40,8 @@ namespace EVDANO.Tests
             Assert.NotNull(usr2.mVibra[79]);
             Assert.NotNull(usr2.mStackLib);
             Assert.Equal(300, usr2.mHighCamScanRange[1][7]);
+            Assert.Equal(160, usr2.mFastCamScanRange[1][7]);
+            Assert.Equal(127, new USR2_DATA(usr2).mFastCamThreshold[1][7]);
 
             USR3_DATA usr3 = new USR3_DATA();
             Assert.Equal(8, usr3.mHistory);
