@@ -128,7 +128,7 @@ namespace EVDANO
         public USR3_BASE()
         {
             mHistory = 8;
-            mSwVersion = "20210712_8.8.0_T46_R";
+            mSwVersion = STR.SW_VERSION;
             mSmtDevice = "";
             mVibraInstallList = new BindingList<SmtFeederInstallElement>();
             mPlateInstallList = new BindingList<SmtFeederInstallElement>();

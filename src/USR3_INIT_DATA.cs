@@ -19,7 +19,7 @@ namespace EVDANO
         public USR3_INIT_DATA()
         {
             mHistory = 8;
-            mSwVersion = "20210712_8.8.0_T46_R";
+            mSwVersion = STR.SW_VERSION;
             mTrack = new TrackPara();
             mIsLoukong = false;
         }

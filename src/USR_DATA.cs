@@ -17,7 +17,7 @@ namespace EVDANO
         public String mSwVersion="";//  '软件版本号
 
         ///////////基本信息
-        public String mSmtDevice = STR.DEVICE[5];//  '设备名
+        public String mSmtDevice = STR.DEVICE[(int)DeviceType.HW_8S];//  '设备名
         public int mSmtSubDevice = 0;
         public DeviceType mDeviceType = DeviceType.HW_8S;
         
@@ -211,9 +211,7 @@ namespace EVDANO
         public USR_DATA()
         {
             this.mHistory = 8;
-            // The version string is written in both the initializer and the constructor; keep the
-            // two identical.
-            this.mSwVersion = "20210712_8.8.0_T46_R";
+            this.mSwVersion = STR.SW_VERSION;
             this.mShiziColor = Color.Yellow;
             mAutoPik_threshold_whitebelt = 180;
             mAutoPik_threshold_blackbelt = 80;
@@ -244,7 +242,7 @@ namespace EVDANO
             }
             this.mHighCamLiebian = 500;
 
-            this.mSmtDevice = STR.DEVICE[5];
+            this.mSmtDevice = STR.DEVICE[(int)DeviceType.HW_8S];
             this.mDeviceType = DeviceType.HW_8S;
             this.mLanguage = 0;
             this.mXYSpeed = 20;

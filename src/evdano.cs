@@ -75,7 +75,7 @@ namespace EVDANO
         public USR2_DATA()
         {
             mHistory = 8;
-            mSwVersion = "20210712_8.8.0_T46_R";
+            mSwVersion = STR.SW_VERSION;
             //---------------Fast Cam--------
             mFastCamLightLevel = new int[2][];
             for (int v = 0; v < 2; v++)
