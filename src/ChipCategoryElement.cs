@@ -107,8 +107,8 @@ namespace EVDANO
             mOptimizeResult = OptimizeResult.None;             
             // Always sixteen slots, each 0. A 0 slot means an automatic feeder, and Feeder_no_S
             // shows it as "AUTO" or "自动".
-            feeder_no = new int[16];
-            for (int i = 0; i < 16; i++)
+            feeder_no = new int[DEF.MAX_MULTIFEEDERS];
+            for (int i = 0; i < DEF.MAX_MULTIFEEDERS; i++)
             {
                 feeder_no[i] = 0;
             }
@@ -144,7 +144,7 @@ namespace EVDANO
             mLanguage = elm.mLanguage;
             // The copy always gets a fresh sixteen-slot array, so the two elements never share
             // feeder IDs.
-            feeder_no = new int[16];
+            feeder_no = new int[DEF.MAX_MULTIFEEDERS];
             // Only the first multiFeeders slots are copied, and the rest stay 0. If
             // elm.multiFeeders is larger than elm.feeder_no.Length or sixteen, this throws.
             for (int i = 0; i < elm.multiFeeders; i++)
@@ -173,13 +173,13 @@ namespace EVDANO
         public void HistoryReback()
         {
             //遍历所有料站类型
-            for (int i = 0; i < 11; i++)
+            for (int i = 0; i < (int)FeederType.NUM; i++)
             {
-                // j is declared outside the inner loop so that, after the loop, j < 3 shows that
-                // one of the three descriptions matched.
+                // j is declared outside the inner loop so that, after the loop, j < DEF.LANS shows
+                // that one of the three descriptions matched.
                 int j = 0;
                 //遍历该料站类型的3个描述
-                for (; j < 3; j++)
+                for (; j < DEF.LANS; j++)
                 {
                     // Compares the saved feeder description against all three language variants,
                     // so a history file written in any language still maps back to the same feeder
@@ -190,7 +190,7 @@ namespace EVDANO
                     }
                 }
 
-                if (j < 3)
+                if (j < DEF.LANS)
                 {
                     // The first matching row index becomes the enum value, so the row order of
                     // STR.FEEDER_STR must match the FeederType order. If nothing matches,
@@ -284,8 +284,8 @@ namespace EVDANO
                 //feeder_no[16]保存料站ID(feeder_no[用户点击时填写的相关信息的ComboBox.Text + 1，用户点击时填 写的ComboBox.Text = 0(即自动料站)])
                 if (feeder_no == null)
                 {
-                    feeder_no = new int[16];
-                    for (int k = 0; k < 16; k++)
+                    feeder_no = new int[DEF.MAX_MULTIFEEDERS];
+                    for (int k = 0; k < DEF.MAX_MULTIFEEDERS; k++)
                     {
                         feeder_no[k] = 0;
                     }
@@ -296,7 +296,7 @@ namespace EVDANO
                 for (i = 0; i < multiFeeders; i++)
                 {
                     //表达式： 若(feeder_no[i] == 0)则(mLanguage == 2 则"AUTO", 否则"自动"), 否则 feeder_no[i].ToString()
-                    str += feeder_no[i] == 0 ? (mLanguage == 2 ? "AUTO" : "自动") : feeder_no[i].ToString();
+                    str += feeder_no[i] == 0 ? (mLanguage == DEF.LANG_ENG ? "AUTO" : "自动") : feeder_no[i].ToString();
                     //不为最后一个就表加上分隔符“/”
                     if (i != (multiFeeders - 1))
                     {

@@ -1314,9 +1314,9 @@ namespace EVDANO
             for (int i = 0; i < (int)FeederType.NUM; i++)
             {
                 int j = 0;
-                // j is kept outside the loop because j < 3 afterwards is the only sign that a
-                // match was found; reaching 3 means no language string matched this index.
-                for (j = 0; j < 3; j++)
+                // j is kept outside the loop because j < DEF.LANS afterwards is the only sign that
+                // a match was found; reaching DEF.LANS means no language string matched this index.
+                for (j = 0; j < DEF.LANS; j++)
                 {
                     if (feeder_type == STR.FEEDER_STR[i][j])
                     {
@@ -1326,7 +1326,7 @@ namespace EVDANO
                 // The first index whose string matches wins and the search stops. When nothing
                 // matches, Feedertype keeps its current value, FeederType.CL8_2_0201 for a fresh
                 // object, and it is not reset.
-                if (j < 3)
+                if (j < DEF.LANS)
                 {
                     Feedertype = (FeederType)i;
                     break;
@@ -1337,14 +1337,14 @@ namespace EVDANO
             for (int i = 0; i < (int)ProviderType.Num; i++)
             {
                 int j = 0;
-                for (j = 0; j < 3; j++)
+                for (j = 0; j < DEF.LANS; j++)
                 {
                     if (stack_type == STR.PROVIDER_STR[i][j])
                     {
                         break;
                     }
                 }
-                if (j < 3)
+                if (j < DEF.LANS)
                 {
                     Stacktype = (ProviderType)i;
                     break;

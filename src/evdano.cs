@@ -690,15 +690,14 @@ namespace EVDANO
         }
 
         /// <summary>
-        /// This scans the first 3 provider entries in the first 3 languages for text equal to
-        /// stack_type. The first match sets Stacktype. If nothing matches, Stacktype keeps its
-        /// current value. STR.PROVIDER_STR must have at least 3 rows of at least 3 entries.
+        /// This scans every provider entry in every language for text equal to stack_type. The
+        /// first match sets Stacktype. If nothing matches, Stacktype keeps its current value.
         /// </summary>
         public void HistoryReback()
         {
-            for (int i = 0; i < 3; i++)
-                for (int x = 0; x < 3; x++)
-                    if (this.stack_type == STR.PROVIDER_STR[i][x])
+            for (int i = 0; i < (int)ProviderType.Num; i++)
+                for (int j = 0; j < DEF.LANS; j++)
+                    if (this.stack_type == STR.PROVIDER_STR[i][j])
                     {
                         this.Stacktype = (ProviderType)i;
                         return;
