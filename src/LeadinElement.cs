@@ -305,8 +305,8 @@ namespace EVDANO
         {
             // Every slot starts as an empty string, so a freshly built element never returns null
             // from its getters.
-            sn = new string[40];
-            for (int i = 0; i < 40; i++)
+            sn = new string[DEF.MAX_IMPORT_COLUMNS];
+            for (int i = 0; i < DEF.MAX_IMPORT_COLUMNS; i++)
             {
                 sn[i] = "";
             }
@@ -468,10 +468,10 @@ namespace EVDANO
             mRefText = new string[] { "", "", "", "" };
             mSign_Import = new Coordinate[] { new Coordinate(0, 0), new Coordinate(0, 0) };
             mSignPic = new System.Drawing.Bitmap[2];
-            // 33 slots cover the field indices 0 through 32 of leadinelement. They start at -1
-            // rather than 0, so that 0 stays a usable column index.
-            mSnIndex = new int[33];
-            for (int i = 0; i < 33; i++)
+            // One slot per SnHead column. They start at -1 rather than 0, so that 0 stays a
+            // usable column index.
+            mSnIndex = new int[(int)SnHead.NUM];
+            for (int i = 0; i < (int)SnHead.NUM; i++)
             {
                 mSnIndex[i] = -1;
             }
@@ -500,16 +500,16 @@ namespace EVDANO
         {
             bomlist = new System.ComponentModel.BindingList<UnknownCvs>();
             bom_output = new System.ComponentModel.BindingList<BomInfo>();
-            is_hiden = new bool[12];
-            col_width = new int[12];
-            for (int x = 0; x < 12; x++)
+            is_hiden = new bool[DEF.MAX_BOM_COLUMNS];
+            col_width = new int[DEF.MAX_BOM_COLUMNS];
+            for (int x = 0; x < DEF.MAX_BOM_COLUMNS; x++)
             {
                 is_hiden[x] = false;
                 // Every column starts visible at a width of 70.
                 col_width[x] = 70;
             }
-            sn_index = new int[5];
-            for (int i = 0; i < 5; i++)
+            sn_index = new int[(int)BomSnHead.NUM];
+            for (int i = 0; i < (int)BomSnHead.NUM; i++)
                 sn_index[i] = -1;
             is_autoH = false;
             filename = "";
@@ -535,8 +535,8 @@ namespace EVDANO
         public LD_DATA2()
         {
             isPrecise = true;
-            mSnIndex = new int[33];
-            for (int x = 0; x < 33; x++)
+            mSnIndex = new int[(int)SnHead.NUM];
+            for (int x = 0; x < (int)SnHead.NUM; x++)
                 mSnIndex[x] = -1;
             // Holds eight strings, twice the four mark slots.
             mFill_SignXY = new string[] { "", "", "", "", "", "", "", "" };

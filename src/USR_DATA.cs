@@ -172,7 +172,7 @@ namespace EVDANO
         /// Twenty slots, and the constructor fills every one; mMarkCamParaIndex selects which one
         /// is used.
         /// </summary>
-        public MarkCamPara[] mMarkCamPara = new MarkCamPara[20];
+        public MarkCamPara[] mMarkCamPara = new MarkCamPara[DEF.MAX_MARK_CAM_PARA_NUMS];
         public int mMarkCamStillDelay = 100;
 
         public Int32 mPreviewOffset_X = 0;
@@ -456,9 +456,9 @@ namespace EVDANO
             this.mBaseHeightmm = new float[8];
             for (int i = 0; i < 8; i++)
             {
-                // Turns a step count into a height in mm as 10.5*(1-cos θ), with θ =
+                // Turns a step count into a height in mm as DEF.ZMOTOR_R*(1-cos θ), with θ =
                 // |steps|·2π/(128·200). Example: ±6400 gives θ = π/2, so 10.5 mm.
-                this.mBaseHeightmm[i] = (float)(10.5 - 10.5 * Math.Cos(Math.Abs(mBaseHeight[i] * 2 * 3.1415927 / 128.0 / 200.0)));
+                this.mBaseHeightmm[i] = (float)(DEF.ZMOTOR_R - DEF.ZMOTOR_R * Math.Cos(Math.Abs(mBaseHeight[i] * 2 * 3.1415927 / 128.0 / 200.0)));
             }
             this.mBaseHeight_feeder = new Int32[8] { -6400, 6400, -6400, 6400, -6400, 6400, -6400, 6400 };
             this.mBaseHeight_feederBk = new Int32[8] { -6400, 6400, -6400, 6400, -6400, 6400, -6400, 6400 };
@@ -483,8 +483,8 @@ namespace EVDANO
             this.mIxnovia_Scan_Com = "";
             this.mDebug_IsSaveErrBitmap = false;
             this.mMarkCamParaIndex = 0;
-            this.mMarkCamPara = new MarkCamPara[20];
-            for (int i = 0; i < 20; i++)
+            this.mMarkCamPara = new MarkCamPara[DEF.MAX_MARK_CAM_PARA_NUMS];
+            for (int i = 0; i < DEF.MAX_MARK_CAM_PARA_NUMS; i++)
             {
                 // Every slot gets its own object so that no two indices share one instance.
                 this.mMarkCamPara[i] = new MarkCamPara();
