@@ -179,27 +179,22 @@ namespace EVDANO
             is_smt_test = biggroup.is_smt_test;
             for (int i = 0; i < biggroup.mnt_arr.Count; ++i)
             {
-
-                BIGTAB_2_ITEM newmnt = new BIGTAB_2_ITEM(biggroup.mnt_arr[i]);
-                mnt_arr.Add(newmnt);
+                mnt_arr.Add(new BIGTAB_2_ITEM(biggroup.mnt_arr[i]));
             }
 
             for (int i = 0; i < biggroup.pik_arr.Count; ++i)
             {
-                BIGTAB_1_ITEM newpik = new BIGTAB_1_ITEM(biggroup.pik_arr[i]);
-                pik_arr.Add(newpik);
+                pik_arr.Add(new BIGTAB_1_ITEM(biggroup.pik_arr[i]));
             }
 
             for (int i = 0; i < biggroup.remain_pik_prepare_z.Count; ++i)
             {
-                BIGTAB_SUB_REMAIN_Z new_pik_prepare_z = new BIGTAB_SUB_REMAIN_Z(biggroup.remain_pik_prepare_z[i]);
-                remain_pik_prepare_z.Add(new_pik_prepare_z);
+                remain_pik_prepare_z.Add(new BIGTAB_SUB_REMAIN_Z(biggroup.remain_pik_prepare_z[i]));
             }
 
             for (int i = 0; i < biggroup.remain_mnt_prepare_z.Count; ++i)
             {
-                BIGTAB_SUB_REMAIN_Z new_mnt_prepare_z = new BIGTAB_SUB_REMAIN_Z(biggroup.remain_mnt_prepare_z[i]);
-                remain_mnt_prepare_z.Add(new_mnt_prepare_z);
+                remain_mnt_prepare_z.Add(new BIGTAB_SUB_REMAIN_Z(biggroup.remain_mnt_prepare_z[i]));
             }
         }
 
@@ -409,9 +404,6 @@ namespace EVDANO
             pik_x = item.pik_x;
             pik_y = item.pik_y;
             zn = item.zn;
-            // The copy does not include is_gen0_later_conjugate_zn's neighbour materialvalue
-            // ordering; it does leave out nothing else except that zero_a_step and mnt_a_step are
-            // copied as plain values.
             provider = item.provider;
             stackno = item.stackno;
             speed_down = item.speed_down;
@@ -461,8 +453,7 @@ namespace EVDANO
             sync_arr = new BindingList<BIGTAB_SUB_PIK_ITEM>();
             for (int j = 0; j < item.sync_arr.Count; ++j)
             {
-                BIGTAB_SUB_PIK_ITEM newSYNCPIK = new BIGTAB_SUB_PIK_ITEM(item.sync_arr[j]);
-                sync_arr.Add(newSYNCPIK);
+                sync_arr.Add(new BIGTAB_SUB_PIK_ITEM(item.sync_arr[j]));
             }
         }
     };
@@ -608,7 +599,6 @@ namespace EVDANO
             materialvalue = item.materialvalue;
 
             is_gen0_later_conjugate_zn = item.is_gen0_later_conjugate_zn;
-            materialvalue = item.materialvalue;
             // A new PinConfig is filled field by field, so the copy shares no pin settings with
             // the source. A field added to PinConfig must also be added here.
             pinconfig2 = new PinConfig();

@@ -47,16 +47,8 @@ namespace EVDANO
         {
             mLightOn = para.mLightOn;
             mLedOn = para.mLedOn;
-            // The field is always null at this point inside a constructor, so this allocation
-            // always runs.
-            if (mParaCam == null)
-            {
-                mParaCam = new int[6];
-            }
-            if (mParaLed == null)
-            {
-                mParaLed = new int[6];
-            }
+            mParaCam = new int[6];
+            mParaLed = new int[6];
             for (int i = 0; i < 6; i++)
             {
                 mParaCam[i] = para.mParaCam[i];
@@ -70,14 +62,8 @@ namespace EVDANO
         {
             mLightOn = light;
             mLedOn = led;
-            if (mParaCam == null)
-            {
-                mParaCam = new int[6];
-            }
-            if (mParaLed == null)
-            {
-                mParaLed = new int[6];
-            }
+            mParaCam = new int[6];
+            mParaLed = new int[6];
             for (int i = 0; i < 6; i++)
             {
                 mParaCam[i] = para.mParaCam[i];

@@ -950,13 +950,6 @@ namespace EVDANO
             pic = fpt.pic == null ? null : new Bitmap(fpt.pic);
 
             pin_mode = fpt.pin_mode;
-            pin_length = fpt.pin_length;
-            pin_width = fpt.pin_width;
-            side_dis = fpt.side_dis;
-
-            // pin_mode, side_dis, pin_length and pin_width are assigned again here with the same
-            // source values, so the result is the same as assigning them once.
-            pin_mode = fpt.pin_mode;
             is_defects_detection = fpt.is_defects_detection;
             is_pin_diff = fpt.is_pin_diff;
             side_dis = fpt.side_dis;
